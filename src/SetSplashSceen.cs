@@ -1,0 +1,24 @@
+namespace Cysarex
+{
+    public class SetSplashSceen : System.IDisposable
+    {
+        /// <summary>
+        /// All work happens in the constructor; creating the object passes screen to native code,
+        /// and disposing it does nothing.
+        /// </summary>
+        public unsafe SetSplashSceen(Cysarex.CSplashScreenInferace screen)
+        {
+            Module1.vql(Module1.vpv(), screen);
+        }
+
+        protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
+        {
+        }
+
+        public void Dispose()
+        {
+            this.Dispose(true);
+            System.GC.SuppressFinalize(this);
+        }
+    }
+}

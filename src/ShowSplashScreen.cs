@@ -1,0 +1,25 @@
+namespace Cysarex
+{
+    public class ShowSplashScreen : System.IDisposable
+    {
+        public unsafe ShowSplashScreen()
+        {
+            // Constructing this object triggers the native call; there is no separate method to
+            // invoke.
+            Module1.vqm(Module1.vpv());
+        }
+
+        protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
+        {
+        }
+
+        /// <summary>
+        /// Dispose(bool) is empty here, so disposal releases nothing.
+        /// </summary>
+        public void Dispose()
+        {
+            this.Dispose(true);
+            System.GC.SuppressFinalize(this);
+        }
+    }
+}
