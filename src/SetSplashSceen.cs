@@ -8,7 +8,7 @@ namespace Cysarex
         /// </summary>
         public unsafe SetSplashSceen(Cysarex.CSplashScreenInferace screen)
         {
-            Module1.vql(Module1.vpv(), screen);
+            Module1.SetSplashScreen(Module1.GetApplication(), screen);
         }
 
         protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)

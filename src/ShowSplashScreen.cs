@@ -6,7 +6,7 @@ namespace Cysarex
         {
             // Constructing this object triggers the native call; there is no separate method to
             // invoke.
-            Module1.vqm(Module1.vpv());
+            Module1.ShowSplashScreen(Module1.GetApplication());
         }
 
         protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
