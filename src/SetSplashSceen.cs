@@ -11,7 +11,7 @@ namespace Cysarex
             Module1.SetSplashScreen(Module1.GetApplication(), screen);
         }
 
-        protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
+        protected virtual void Dispose(bool disposing)
         {
         }
 

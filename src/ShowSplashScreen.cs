@@ -9,7 +9,7 @@ namespace Cysarex
             Module1.ShowSplashScreen(Module1.GetApplication());
         }
 
-        protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
+        protected virtual void Dispose(bool disposing)
         {
         }
 
